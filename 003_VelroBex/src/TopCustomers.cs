@@ -50,6 +50,10 @@ namespace VelroBex
         private string rptHeader = string.Empty;
         private string rptFooter = string.Empty;
         private string reportLogo = string.Empty;
+        private string templateName = "TopCustomers";
+        private string reportTitle = "Top Customer List Report";
+        private string emailTitle = "Top Customers List Report";
+        private string fileName = "TopCustomerList";
         Report report1 = new Report();
         EmailReport emailForm = new EmailReport();
         private IContainer components = null;
@@ -59,14 +63,28 @@ namespace VelroBex
             this.InitializeComponent();
         }
 
+        /// <summary>
+        /// A report window over its own template: reportTitle names the report in the log and
+        /// the e-mail, headerTitle is the window's title and the default report header.
+        /// </summary>
+        public TopCustomers(string templateName, string reportTitle, string headerTitle) : this()
+        {
+            this.templateName = templateName;
+            this.reportTitle = reportTitle;
+            this.emailTitle = reportTitle;
+            this.fileName = templateName;
+            this.Text = headerTitle;
+            this.ReportHeaderTextBox.Text = headerTitle;
+        }
+
         private void CrystalFilter_Load(object sender, EventArgs e)
         {
-            Utility.Log("Start Report-- Top Customer List Report");
+            Utility.Log("Start Report-- " + reportTitle);
             pictureBox11.ImageLocation = Program.globalCompanyLogofile;
             string appPath = Utility.getVELLENOInstalledPath();
             // The template is loaded once per form; every later preview or export reuses this
             // Report object.
-            appPath = Path.Combine(appPath, "Reports") + @"//TopCustomers.frx";
+            appPath = Path.Combine(appPath, "Reports") + @"//" + templateName + ".frx";
             report1.Load(appPath);
         }
 
@@ -97,7 +115,7 @@ namespace VelroBex
             try
             {
                 string connString = Utility.getDBConnString();
-                Utility.Log("Pass report parameters-- Top Customer List Report");
+                Utility.Log("Pass report parameters-- " + reportTitle);
                 report1.SetParameterValue("conn_string", connString);
                 report1.SetParameterValue("reportHeader", rptHeader);
                 report1.SetParameterValue("reportFooter", rptFooter);
@@ -108,7 +126,7 @@ namespace VelroBex
                 }
                 else
                     textObjectControl1.Visible = false;
-                Utility.Log("Set Report Logo -- Top Customer List Report");
+                Utility.Log("Set Report Logo -- " + reportTitle);
                 if (DefaultLogoRadioButton.Checked == true)
                 {
                     PictureObject pictureObjectControl1;
@@ -138,8 +156,8 @@ namespace VelroBex
             }
             catch (Exception e)
             {
-                MessageBox.Show("Error viewing report -- Top Customer List Report" + e.ToString());
-                Utility.Log("Error viewing report -- Top Customer List Report" + e.ToString());
+                MessageBox.Show("Error viewing report -- " + reportTitle + e.ToString());
+                Utility.Log("Error viewing report -- " + reportTitle + e.ToString());
             }
         }
 
@@ -158,7 +176,7 @@ namespace VelroBex
 
         private void CloseButton_Click(object sender, EventArgs e)
         {
-            Utility.Log("User Closed Report -- Top Customer List Report");
+            Utility.Log("User Closed Report -- " + reportTitle);
             this.Close();
         }
 
@@ -200,7 +218,7 @@ namespace VelroBex
         private void SendEmail()
         {
             emailForm.receiverEmail = ReportEmailTextBox.Text.Trim();
-            emailForm.emailreportTitle = "Top Customers List Report";
+            emailForm.emailreportTitle = emailTitle;
             try
             {
                 prepareReport();
@@ -212,7 +230,7 @@ namespace VelroBex
                 pdf.AllowOpenAfter = false;
                 // A random suffix gives each export its own file name, so repeated sends do not
                 // collide on one file in the current directory.
-                string reportName = "TopCustomerList" + Utility.RandomString() + ".pdf";
+                string reportName = fileName + Utility.RandomString() + ".pdf";
                 report1.Export(pdf, reportName);
                 emailForm.reportFile = reportName;
                 emailForm.ShowDialog();
