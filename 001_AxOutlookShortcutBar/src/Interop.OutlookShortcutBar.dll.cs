@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using stdole;
+using Font = System.Drawing.Font;
 using AxOutlookShortcutBar;
 namespace AxOutlookShortcutBar {
 
@@ -555,7 +556,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_SelectedBar", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        global::OutlookShortcutBar.ShortcutPanel ret = ocx.SelectedBar;
+        global::OutlookShortcutBar.ShortcutPanel ret = ocx.get_SelectedBar();
         return ret;
     }
 
@@ -583,7 +584,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_BackgroundPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.BackgroundPicture;
+        stdole.StdPicture ret = ocx.get_BackgroundPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -593,7 +594,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_BarPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.BarPicture;
+        stdole.StdPicture ret = ocx.get_BarPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -603,7 +604,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_BarHoverPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.BarHoverPicture;
+        stdole.StdPicture ret = ocx.get_BarHoverPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -613,7 +614,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_BarSelectedPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.BarSelectedPicture;
+        stdole.StdPicture ret = ocx.get_BarSelectedPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -623,7 +624,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_BarPressedPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.BarPressedPicture;
+        stdole.StdPicture ret = ocx.get_BarPressedPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -633,7 +634,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_ToolbarPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.ToolbarPicture;
+        stdole.StdPicture ret = ocx.get_ToolbarPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -643,7 +644,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_HeaderPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        stdole.StdPicture ret = ocx.HeaderPicture;
+        stdole.StdPicture ret = ocx.get_HeaderPicture();
         return GetPictureFromIPicture(ret);
     }
 
@@ -653,7 +654,7 @@ public class AxShortcutBar : AxHost
         {
             throw new AxHost.InvalidActiveXStateException("get_AutoHide", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool ret = ocx.AutoHide;
+        bool ret = ocx.get_AutoHide();
         return ret;
     }
 

@@ -201,7 +201,19 @@ namespace OutlookShortcutBar
 	[ComSourceInterfaces("OutlookShortcutBar.__ShortcutBar\0\0")]
 	public class ShortcutBarClass : _ShortcutBar, ShortcutBar, __ShortcutBar_Event
 	{
+		public virtual extern event __ShortcutBar_BarRightClickEventHandler BarRightClick;
+		public virtual extern event __ShortcutBar_BarClickEventHandler BarClick;
+		public virtual extern event __ShortcutBar_BarHoverEventHandler BarHover;
+		public virtual extern event __ShortcutBar_PanelResizeEventHandler PanelResize;
+		public virtual extern event __ShortcutBar_ShowChevronMenuEventHandler ShowChevronMenu;
+
 		// Extern signatures
+		[DispId(1745027126)]
+		public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027125)]
+		public virtual extern uint HoverColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027124)]
@@ -279,6 +291,21 @@ namespace OutlookShortcutBar
 		[DispId(1745027118)]
 		public virtual extern void set_HeaderPicture([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref stdole.StdPicture p0);
 
+		[DispId(1745027115)]
+		public virtual extern bool ShowHeaderIcon { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027114)]
+		public virtual extern bool ToolbarOnTop { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027113)]
+		public virtual extern bool LockSplitter { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027112)]
+		public virtual extern bool Center { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(-514)]
+		public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027111)]
@@ -289,12 +316,39 @@ namespace OutlookShortcutBar
 		[DispId(1745027111)]
 		public virtual extern void set_AutoHide([In] [Out] ref bool p0);
 
+		[DispId(1745027110)]
+		public virtual extern ShortcutPanels ShortcutBarPanels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// Opens the control's own navigation options UI; the call does not return a result.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809405)]
 		public virtual extern void ShowNavigationOptions();
+
+		[DispId(1745027085)]
+		public virtual extern stdole.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027084)]
+		public virtual extern stdole.StdFont SelectedFont { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027083)]
+		public virtual extern stdole.StdFont HeaderFont { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027082)]
+		public virtual extern uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027080)]
+		public virtual extern uint HeaderForeColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027079)]
+		public virtual extern int hwnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(1745027078)]
+		public virtual extern bool Redraw { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027077)]
+		public virtual extern bool RightToLeft { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 		/// <summary>
 		/// Getter and setter share this DispId as one property; the setter takes the panel by ref.
@@ -309,6 +363,12 @@ namespace OutlookShortcutBar
 		[SpecialName]
 		[DispId(1745027076)]
 		public virtual extern void set_SelectedBar([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref ShortcutPanel p0);
+
+		[DispId(1745027075)]
+		public virtual extern string EmptyPanelCaption { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(1745027074)]
+		public virtual extern int BarsToShow { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 		/// <summary>
 		/// Both arguments are by ref BStr, so callers must pass string variables; the bool result
