@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -46,7 +48,7 @@ namespace VelroBex.Tests
                 foreach (Form form in Application.OpenForms)
                 {
                     if (!form.Modal) continue;
-                    foreach (Control control in form.Controls)
+                    foreach (Control control in Descendants(form))
                     {
                         if (control is Button && control.Text.Replace("&", "") == buttonText)
                         {
@@ -61,6 +63,9 @@ namespace VelroBex.Tests
             timer.Start();
             return () => { timer.Stop(); return said; };
         }
+
+        static IEnumerable<Control> Descendants(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => Descendants(c).Prepend(c));
 
         static string[] AllTexts(Control parent)
         {
