@@ -53,7 +53,7 @@ namespace VelroBex.Tests
                         if (control is Button && control.Text.Replace("&", "") == buttonText)
                         {
                             timer.Stop();
-                            said = form.Text + ": " + string.Join(" ", AllTexts(form));
+                            said = form.Text + ": " + string.Join(" ", AllTexts(form)) + " " + form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
                             ((Button)control).PerformClick();
                             return;
                         }

@@ -1,0 +1,135 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VelroBex.Tests
+{
+    /// <summary>
+    /// Email Report through the mail server of stubs/mailserver, which .ci/run starts and which keeps
+    /// each message it accepts in the Maildir below.
+    /// </summary>
+    public class EmailReportTests
+    {
+        const string Mailbox = "/tmp/velleno-mailbox/new";
+
+        static string[] Messages()
+        {
+            return Directory.Exists(Mailbox) ? Directory.GetFiles(Mailbox) : new string[0];
+        }
+
+        /// <summary>
+        /// Types the address in the report window and clicks Email Report; the Email Report dialog that
+        /// opens gets its copy box checked and its Send clicked, and is then closed. Returns the messages
+        /// the mail server got meanwhile.
+        /// </summary>
+        static string[] EmailReportFrom(TopCustomers window, string address)
+        {
+            string[] before = Messages();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                EmailReport dialog = Application.OpenForms.OfType<EmailReport>().FirstOrDefault(form => form.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                TestSupport.Field<CheckBox>(dialog, "CCMailCheckBox").Checked = true;
+                TestSupport.Field<Button>(dialog, "SendButton").PerformClick();
+                dialog.Close();
+            };
+            timer.Start();
+            TestSupport.Field<TextBox>(window, "ReportEmailTextBox").Text = address;
+            TestSupport.Field<Button>(window, "SendReportButton").PerformClick();
+            timer.Stop();
+            return Messages().Except(before).ToArray();
+        }
+
+        static TopCustomers OpenTopCustomers()
+        {
+            Program.globalCompanyEmail = "info@samplecompany.example";
+            TopCustomers window = new TopCustomers();
+            window.Show();
+            Application.DoEvents();
+            return window;
+        }
+
+        static void SetParameter(string name, string value)
+        {
+            using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                connection.ConnectionString = Utility.getDBConnString();
+                connection.Open();
+                DbCommand command = connection.CreateCommand();
+                command.CommandText = "UPDATE parameter SET parameterValue = ? WHERE parameterName = ?";
+                foreach (string parameterValue in new[] { value, name })
+                {
+                    DbParameter parameter = command.CreateParameter();
+                    parameter.Value = parameterValue;
+                    command.Parameters.Add(parameter);
+                }
+                command.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void EmailReportSendsThePdfToTheAddressWithACopyToTheCompany()
+        {
+            TestSupport.UseFreshDatabase();
+            using (TopCustomers window = OpenTopCustomers())
+            {
+                var error = TestSupport.AnswerNextDialog("OK");
+                string[] sent = EmailReportFrom(window, "buyer@customer.example");
+
+                Assert.Null(error());
+                string message = File.ReadAllText(Assert.Single(sent));
+                Assert.Matches(@"(?m)^To: .*buyer@customer\.example.*info@samplecompany\.example", message);
+                Assert.Matches(@"(?m)^Subject: Top Customers List Report\r?$", message);
+                Match attachment = Regex.Match(message, @"name=""?TopCustomerList\w{8}\.pdf""?[\s\S]*?\r?\n\r?\n([A-Za-z0-9+/=\r\n]+)");
+                Assert.True(attachment.Success, message);
+                Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(attachment.Groups[1].Value)));
+            }
+        }
+
+        [Fact]
+        public void EmptyAddressIsRefusedAndNothingIsSent()
+        {
+            TestSupport.UseFreshDatabase();
+            using (TopCustomers window = OpenTopCustomers())
+            {
+                var asked = TestSupport.AnswerNextDialog("OK");
+                Assert.Empty(EmailReportFrom(window, ""));
+                Assert.Contains("Please enter email address", asked());
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheErrorAndSendsNothing()
+        {
+            TestSupport.UseFreshDatabase();
+            SetParameter("MLSRVPASSWORD", "not-the-password");
+            using (TopCustomers window = OpenTopCustomers())
+            {
+                var asked = TestSupport.AnswerNextDialog("OK");
+                Assert.Empty(EmailReportFrom(window, "buyer@customer.example"));
+                string said = asked();
+                Assert.Contains("Error sending email", said);
+                Assert.Contains("Authentication credentials invalid", said);
+            }
+        }
+
+        [Fact]
+        public void EmptyMailServerSettingShowsThatThereAreNoSettings()
+        {
+            TestSupport.UseFreshDatabase();
+            SetParameter("MLSRVADDR", "");
+            using (TopCustomers window = OpenTopCustomers())
+            {
+                var asked = TestSupport.AnswerNextDialog("OK");
+                Assert.Empty(EmailReportFrom(window, "buyer@customer.example"));
+                Assert.Contains("There are no settings for Mail Server", asked());
+            }
+        }
+    }
+}
