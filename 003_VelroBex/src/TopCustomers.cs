@@ -95,8 +95,7 @@ namespace VelroBex
 
         /// <summary>
         /// Must run before prepareReport, which reads rptHeader and rptFooter rather than the text
-        /// boxes; SendEmail does not call this, so an e-mailed report uses whatever values the last
-        /// preview copied.
+        /// boxes; View Report and SendEmail both call it, so each report gets what the boxes hold.
         /// </summary>
         private void SetReportParameters()
         {
@@ -221,6 +220,7 @@ namespace VelroBex
             emailForm.emailreportTitle = emailTitle;
             try
             {
+                SetReportParameters();
                 prepareReport();
                 // Export needs a prepared report; Show in the preview path prepares on its own,
                 // but export does not.

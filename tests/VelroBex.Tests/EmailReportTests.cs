@@ -79,6 +79,9 @@ namespace VelroBex.Tests
             TestSupport.UseFreshDatabase();
             using (TopCustomers window = OpenTopCustomers())
             {
+                // Typed without a View Report first: the e-mailed report must carry them all the same.
+                TestSupport.Field<TextBox>(window, "ReportHeaderTextBox").Text = "Open Orders Q1";
+                TestSupport.Field<TextBox>(window, "ReportFooterTextBox").Text = "Footer Typed Here";
                 var error = TestSupport.AnswerNextDialog("OK");
                 string[] sent = EmailReportFrom(window, "buyer@customer.example");
 
@@ -88,7 +91,14 @@ namespace VelroBex.Tests
                 Assert.Matches(@"(?m)^Subject: Top Customers List Report\r?$", message);
                 Match attachment = Regex.Match(message, @"name=""?TopCustomerList\w{8}\.pdf""?[\s\S]*?\r?\n\r?\n([A-Za-z0-9+/=\r\n]+)");
                 Assert.True(attachment.Success, message);
-                Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(attachment.Groups[1].Value)));
+                string pdf = Path.GetTempFileName();
+                File.WriteAllBytes(pdf, Convert.FromBase64String(attachment.Groups[1].Value));
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", pdf + " -")
+                    { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = pdftotext.StandardOutput.ReadToEnd();
+                pdftotext.WaitForExit();
+                Assert.Contains("Open Orders Q1", text);
+                Assert.Contains("Footer Typed Here", text);
             }
         }
 
