@@ -10,8 +10,8 @@ namespace VelroBex
             SendStatusLabel.Visible = false;
             SendStatusLabel.Text = "Sending email in progress...";
 
-            // One message and client per click; nothing here disposes them, so an attached report
-            // file stays held by the Attachment until collected.
+            // One message and client per click; they and the message's attachments are disposed
+            // once the send is over, which releases the attached report file.
             MailMessage msgEmail = new MailMessage();
             SmtpClient smtpClient = new SmtpClient();
             MailAddress fromEmailAddress = null;
@@ -64,10 +64,8 @@ namespace VelroBex
                 // Mail server
                 mailServerOption = this.mainDB.parameter.FindByparameterName("MLSRVADDR");
 
-                // Only the server is mandatory: an empty value closes the form.
-                // FindByparameterName returns null when the row is absent, so a missing row throws
-                // here instead of reaching this message.
-                if (string.IsNullOrEmpty(mailServerOption.parameterValue) == false)
+                // Only the server is mandatory: an empty value, or no row at all, closes the form.
+                if (string.IsNullOrEmpty(mailServerOption?.parameterValue) == false)
                 {
                     mailServer = mailServerOption.parameterValue;
                 }
@@ -82,8 +80,8 @@ namespace VelroBex
                 mailFromOption = this.mainDB.parameter.FindByparameterName("MLFROMADDR");
 
                 // An empty from-address stays "", and the MailAddress constructor throws on an
-                // empty string, outside the try block below.
-                if (string.IsNullOrEmpty(mailFromOption.parameterValue) == false)
+                // empty string; the try block below reports it.
+                if (string.IsNullOrEmpty(mailFromOption?.parameterValue) == false)
                 {
                     mailFromEmailAddress = mailFromOption.parameterValue;
                 }
@@ -93,7 +91,7 @@ namespace VelroBex
 
                 // Empty user name and password are passed through as blank credentials, not
                 // omitted.
-                if (string.IsNullOrEmpty(mailUserNameOption.parameterValue) == false)
+                if (string.IsNullOrEmpty(mailUserNameOption?.parameterValue) == false)
                 {
                     mailUserName = mailUserNameOption.parameterValue;
                 }
@@ -101,7 +99,7 @@ namespace VelroBex
                 // Mail Server Password
                 mailPasswordOption = this.mainDB.parameter.FindByparameterName("MLSRVPASSWORD");
 
-                if (string.IsNullOrEmpty(mailPasswordOption.parameterValue) == false)
+                if (string.IsNullOrEmpty(mailPasswordOption?.parameterValue) == false)
                 {
                     mailPassword = mailPasswordOption.parameterValue;
                 }
@@ -110,59 +108,66 @@ namespace VelroBex
                 nCredential.UserName = mailUserName;
                 nCredential.Password = mailPassword;
 
-                fromEmailAddress = new MailAddress(mailFromEmailAddress, "VELLENO System");
-
-                // receiverEmail must be set by the caller before Send; an empty or malformed
-                // address makes To.Add throw before the progress UI appears.
-                msgEmail.To.Add(receiverEmail);
-
-                // The "copy" goes in To, not CC, and to the global company address, not to the
-                // user.
-                if (CCMailCheckBox.Checked == true)
-                {
-                    msgEmail.To.Add(Program.globalCompanyEmail);
-                }
-
-                msgEmail.Subject = emailSubject;
-                msgEmail.From = fromEmailAddress;
-                msgEmail.Body = emailBody;
-
-                // The path is CurrentDirectory joined with reportFile, so reportFile must be
-                // relative to wherever the process is running; an empty value sends without an
-                // attachment.
-                if (string.IsNullOrEmpty(reportFile) == false)
-                {
-                    // Add attachment
-                    Attachment attachmentFile = new Attachment(System.Environment.CurrentDirectory + "\\\\" + reportFile);
-                    msgEmail.Attachments.Add(attachmentFile);
-                }
-
-                smtpClient.Host = mailServer;
-                smtpClient.Credentials = nCredential;
-                // SSL is always on; a server that cannot start TLS fails in Send and is reported
-                // by the catch below.
-                smtpClient.EnableSsl = true;
-
-                //Send The Message
-                this.Cursor = System.Windows.Forms.Cursors.AppStarting;
-                SendStatusLabel.Visible = true;
-                prgStartup.Visible = true;
-                // Send blocks the UI thread, so Refresh paints the status label and bar before the
-                // call; they do not animate during it.
-                this.Refresh();
-
                 bool messageSent = false;
- 
-                // Only Send is guarded; any failure shows ex.Message, and the form stays open for
-                // another try.
+
+                // From the addresses to Send, any failure shows ex.Message, and the form stays open
+                // for another try.
                 try
                 {
+                    fromEmailAddress = new MailAddress(mailFromEmailAddress, "VELLENO System");
+
+                    // receiverEmail must be set by the caller before Send; an empty or malformed
+                    // address makes To.Add throw before the progress UI appears, and the catch
+                    // below reports it.
+                    msgEmail.To.Add(receiverEmail);
+
+                    // The "copy" goes in To, not CC, and to the global company address, not to the
+                    // user.
+                    if (CCMailCheckBox.Checked == true)
+                    {
+                        msgEmail.To.Add(Program.globalCompanyEmail);
+                    }
+
+                    msgEmail.Subject = emailSubject;
+                    msgEmail.From = fromEmailAddress;
+                    msgEmail.Body = emailBody;
+
+                    // The path is CurrentDirectory joined with reportFile, so reportFile must be
+                    // relative to wherever the process is running; an empty value sends without an
+                    // attachment.
+                    if (string.IsNullOrEmpty(reportFile) == false)
+                    {
+                        // Add attachment
+                        Attachment attachmentFile = new Attachment(System.Environment.CurrentDirectory + "\\\\" + reportFile);
+                        msgEmail.Attachments.Add(attachmentFile);
+                    }
+
+                    smtpClient.Host = mailServer;
+                    smtpClient.Credentials = nCredential;
+                    // SSL is always on; a server that cannot start TLS fails in Send and is
+                    // reported by the catch below.
+                    smtpClient.EnableSsl = true;
+
+                    //Send The Message
+                    this.Cursor = System.Windows.Forms.Cursors.AppStarting;
+                    SendStatusLabel.Visible = true;
+                    prgStartup.Visible = true;
+                    // Send blocks the UI thread, so Refresh paints the status label and bar before
+                    // the call; they do not animate during it.
+                    this.Refresh();
+
                     smtpClient.Send(msgEmail);
                     messageSent = true;
                 }
                 catch (System.Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show("Error sending email. Please check that the email address is correct and SMTP settings are correct." + System.Environment.NewLine + ex.Message.ToString(), "Error Sending Email", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                }
+                finally
+                {
+                    msgEmail.Attachments.Dispose();
+                    msgEmail.Dispose();
+                    smtpClient.Dispose();
                 }
 
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;

@@ -105,8 +105,8 @@ namespace VelroBex
 
         /// <summary>
         /// Pushes header, footer, connection string, page-number visibility and logo into the
-        /// loaded report. Any exception here is swallowed, so a missing "Text10" or "mainLogo"
-        /// object silently leaves the report partly configured and the caller still shows or
+        /// loaded report. Any exception here, such as a missing "Text10" or "mainLogo" object, is
+        /// shown and logged; the report stays partly configured and the caller still shows or
         /// exports it.
         /// </summary>
         private void prepareReport()
@@ -143,7 +143,11 @@ namespace VelroBex
                 UIStyle UI = UIStyle.Office2007Blue;
                 Config.UIStyle = UI;
             }
-            catch { }
+            catch (Exception e)
+            {
+                MessageBox.Show("Error preparing report -- " + reportTitle + e.ToString());
+                Utility.Log("Error preparing report -- " + reportTitle + e.ToString());
+            }
         }
 
         private void printReport()
@@ -197,6 +201,7 @@ namespace VelroBex
                 CustomLogoImage.ImageLocation = imagefileDialog.FileName;
                 CustomLogoImage.Visible = true;
             }
+            imagefileDialog.Dispose();
             Environment.CurrentDirectory = tempfilePath;
         }
 
@@ -237,6 +242,7 @@ namespace VelroBex
             }
             catch (Exception error)
             {
+                MessageBox.Show("Error occur in Sending Report Email " + error.Message.ToString());
                 Utility.Log("Error occur in Sending Report Email " + error.Message.ToString());
             }
         }
@@ -246,6 +252,11 @@ namespace VelroBex
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                report1.Dispose();
+                emailForm.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -136,7 +136,10 @@ namespace VelroBex
                 Program.globalCompanyLogofile = CompanyLogoLabel.Text;
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show("Error loading company details -- " + ex.Message);
+                Utility.Log("Error loading company details -- " + ex.ToString());
+            }
         }
 
         #endregion

@@ -49,7 +49,7 @@ namespace FastReport
         public Image Image;
     }
 
-    public class Report
+    public class Report : System.ComponentModel.Component
     {
         internal const float PageWidth = 793.7f, PageHeight = 1122.5f, Margin = 37.8f;
         private Dictionary<string, object> parameters = new Dictionary<string, object>();

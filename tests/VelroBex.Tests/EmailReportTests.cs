@@ -55,6 +55,7 @@ namespace VelroBex.Tests
             return window;
         }
 
+        /// <summary>Sets a mail setting; a null value deletes its row.</summary>
         static void SetParameter(string name, string value)
         {
             using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
@@ -62,8 +63,9 @@ namespace VelroBex.Tests
                 connection.ConnectionString = Utility.getDBConnString();
                 connection.Open();
                 DbCommand command = connection.CreateCommand();
-                command.CommandText = "UPDATE parameter SET parameterValue = ? WHERE parameterName = ?";
-                foreach (string parameterValue in new[] { value, name })
+                command.CommandText = value == null ? "DELETE FROM parameter WHERE parameterName = ?"
+                    : "UPDATE parameter SET parameterValue = ? WHERE parameterName = ?";
+                foreach (string parameterValue in value == null ? new[] { name } : new[] { value, name })
                 {
                     DbParameter parameter = command.CreateParameter();
                     parameter.Value = parameterValue;
@@ -99,6 +101,8 @@ namespace VelroBex.Tests
                 pdftotext.WaitForExit();
                 Assert.Contains("Open Orders Q1", text);
                 Assert.Contains("Footer Typed Here", text);
+                // Sent and done with: the exported report is no longer held open.
+                File.Open(TestSupport.Field<EmailReport>(window, "emailForm").reportFile, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             }
         }
 
@@ -114,26 +118,30 @@ namespace VelroBex.Tests
             }
         }
 
-        [Fact]
-        public void WrongPasswordShowsTheErrorAndSendsNothing()
+        [Theory]
+        [InlineData("MLSRVPASSWORD", "not-the-password", "Authentication credentials invalid")]
+        [InlineData("MLFROMADDR", "", "'address'")]
+        public void BadMailSettingShowsTheErrorAndSendsNothing(string setting, string value, string error)
         {
             TestSupport.UseFreshDatabase();
-            SetParameter("MLSRVPASSWORD", "not-the-password");
+            SetParameter(setting, value);
             using (TopCustomers window = OpenTopCustomers())
             {
                 var asked = TestSupport.AnswerNextDialog("OK");
                 Assert.Empty(EmailReportFrom(window, "buyer@customer.example"));
                 string said = asked();
                 Assert.Contains("Error sending email", said);
-                Assert.Contains("Authentication credentials invalid", said);
+                Assert.Contains(error, said);
             }
         }
 
-        [Fact]
-        public void EmptyMailServerSettingShowsThatThereAreNoSettings()
+        [Theory]
+        [InlineData("")]
+        [InlineData(null)]
+        public void EmptyOrMissingMailServerSettingShowsThatThereAreNoSettings(string value)
         {
             TestSupport.UseFreshDatabase();
-            SetParameter("MLSRVADDR", "");
+            SetParameter("MLSRVADDR", value);
             using (TopCustomers window = OpenTopCustomers())
             {
                 var asked = TestSupport.AnswerNextDialog("OK");
