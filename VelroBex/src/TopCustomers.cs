@@ -77,7 +77,7 @@ namespace VelroBex
             this.ReportHeaderTextBox.Text = headerTitle;
         }
 
-        private void CrystalFilter_Load(object sender, EventArgs e)
+        private void TopCustomers_Load(object sender, EventArgs e)
         {
             Utility.Log("Start Report-- " + reportTitle);
             pictureBox11.ImageLocation = Program.globalCompanyLogofile;
@@ -619,7 +619,7 @@ namespace VelroBex
             this.Name = "TopCustomers";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Top 10 Customers";
-            this.Load += new EventHandler(this.CrystalFilter_Load);
+            this.Load += new EventHandler(this.TopCustomers_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.groupBox8.ResumeLayout(false);

@@ -14,7 +14,7 @@ namespace VelroBex
         /// carries over from one open to the next.
         /// </summary>
         CustomerList customerListReport = new CustomerList();
-        TopCustomers toCustomerListReport = new TopCustomers();
+        TopCustomers topCustomersListReport = new TopCustomers();
         CustomerOrders customerOrdersReport = new CustomerOrders();
         VendorList vendorListReport = new VendorList();
         TopVendors topVendorsListReport = new TopVendors();
@@ -22,18 +22,18 @@ namespace VelroBex
         EmployeeList employeeListReport = new EmployeeList();
         EmployeeSales employeeSalesReport = new EmployeeSales();
         CompanyDetails companyDetailsReport = new CompanyDetails();
-        MailingLabels companyMailingLabeslReport = new MailingLabels();
+        MailingLabels companyMailingLabelsReport = new MailingLabels();
         CompanyBalanceSheet companyBalanceSheetReport = new CompanyBalanceSheet();
         ItemsList itemsListReport = new ItemsList();
         ItemPriceList itemPriceListReport = new ItemPriceList();
-        ProductCatalog productCatelogReport = new ProductCatalog();
+        ProductCatalog productCatalogReport = new ProductCatalog();
         BarcodeList barcodeListReport = new BarcodeList();
         ItemCategoryList itemCategoryListReport = new ItemCategoryList();
         ItemCategorySales itemCategorySalesListReport = new ItemCategorySales();
         ItemCategoryInactive itemCategoryInactiveListReport = new ItemCategoryInactive();
         StoreList storeListReport = new StoreList();
         ItemStoreList itemStoreListReport = new ItemStoreList();
-        InventoryReorderList inventoryListReport = new InventoryReorderList();
+        InventoryReorderList inventoryReorderListReport = new InventoryReorderList();
         TransferBetweenStores transferBetweenStoresListReport = new TransferBetweenStores();
         SalesOrdersList salesOrdersListReport = new SalesOrdersList();
         PendingSalesOrders pendingSalesOrdersList = new PendingSalesOrders();
@@ -48,7 +48,7 @@ namespace VelroBex
         /// The About window follows the same create-once, reuse pattern as the report windows
         /// above.
         /// </summary>
-        About aboutReport = new About();
+        About aboutForm = new About();
 
 
 
@@ -64,7 +64,7 @@ namespace VelroBex
         /// raises FormClosing on this form, and without this flag the user would be asked to
         /// confirm a second time.
         /// </summary>
-        bool Formclosed = false;
+        bool exitConfirmed = false;
 
         /// <summary>
         /// Runs for every close path: the title bar close box, Alt+F4, and Application.Exit from
@@ -73,7 +73,7 @@ namespace VelroBex
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             /* If the form is closed not by clicking EXIT menu.*/
-            if (Formclosed == false)
+            if (exitConfirmed == false)
             {
                 // The user answered No, so cancelling the close keeps the main window and its
                 // report windows alive.
@@ -110,7 +110,7 @@ namespace VelroBex
         {
             if (ApplicationExit())
             {
-                Formclosed = true;
+                exitConfirmed = true;
                 /* Close the Application */
                 Application.Exit();
             }
@@ -159,7 +159,7 @@ namespace VelroBex
         private void TopCustomersPrint()
         {
             this.Cursor = Cursors.AppStarting;
-            toCustomerListReport.ShowDialog();
+            topCustomersListReport.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
         private void CustomerOrdersPrint()
@@ -210,10 +210,10 @@ namespace VelroBex
             companyDetailsReport.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
-        private void CompanyMailingLabeListPrint()
+        private void CompanyMailingLabelsListPrint()
         {
             this.Cursor = Cursors.AppStarting;
-            companyMailingLabeslReport.ShowDialog();
+            companyMailingLabelsReport.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
         private void CompanyBalanceSheetPrint()
@@ -239,7 +239,7 @@ namespace VelroBex
         private void ProductCatalogPrint()
         {
             this.Cursor = Cursors.AppStarting;
-            productCatelogReport.ShowDialog();
+            productCatalogReport.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
         private void BarcodeListPrint()
@@ -285,7 +285,7 @@ namespace VelroBex
         private void InventoryReorderListPrint()
         {
             this.Cursor = Cursors.AppStarting;
-            inventoryListReport.ShowDialog();
+            inventoryReorderListReport.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
         private void StoreTransferListPrint()
@@ -354,7 +354,7 @@ namespace VelroBex
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.AppStarting;
-            aboutReport.ShowDialog();
+            aboutForm.ShowDialog();
             this.Cursor = Cursors.Arrow;
         }
 
@@ -445,11 +445,11 @@ namespace VelroBex
         }
         private void lnkCompanyLablesReport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            CompanyMailingLabeListPrint();
+            CompanyMailingLabelsListPrint();
         }
         private void mailingLabelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CompanyMailingLabeListPrint();
+            CompanyMailingLabelsListPrint();
         }
         private void lnkCompanyBalanceReport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
