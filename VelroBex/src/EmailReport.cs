@@ -17,10 +17,8 @@ namespace VelroBex
             MailAddress fromEmailAddress = null;
             NetworkCredential nCredential = new NetworkCredential();
             
-            string emailSubject = "";
             string emailBody = "";
             
-            emailSubject = emailreportTitle;
             emailBody = "AUTOMATIC NOTIFICATION EMAIL From " + Program.globalCompanyName;
             emailBody += System.Environment.NewLine;
             emailBody += "-------------------------------------------------------------------------------------------------------";
@@ -128,7 +126,7 @@ namespace VelroBex
                         msgEmail.To.Add(Program.globalCompanyEmail);
                     }
 
-                    msgEmail.Subject = emailSubject;
+                    msgEmail.Subject = emailreportTitle;
                     msgEmail.From = fromEmailAddress;
                     msgEmail.Body = emailBody;
 
@@ -161,7 +159,7 @@ namespace VelroBex
                 }
                 catch (System.Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show("Error sending email. Please check that the email address is correct and SMTP settings are correct." + System.Environment.NewLine + ex.Message.ToString(), "Error Sending Email", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    System.Windows.Forms.MessageBox.Show("Error sending email. Please check that the email address is correct and SMTP settings are correct." + System.Environment.NewLine + ex.Message, "Error Sending Email", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
                 finally
                 {
@@ -214,9 +212,9 @@ namespace VelroBex
             prgStartup.Step = 100;
             prgStartup.Maximum = 1500;
 
-            while ((intProgressStatus != 1500))
+            while (intProgressStatus != prgStartup.Maximum)
             {
-                intProgressStatus = intProgressStatus + 100;
+                intProgressStatus = intProgressStatus + prgStartup.Step;
                 prgStartup.Value = intProgressStatus;
             }
 

@@ -140,8 +140,7 @@ namespace VelroBex
                     // same picture the user picked rather than re-reading reportLogo.
                     pictureObjectControl1.Image = CustomLogoImage.Image;
                 }
-                UIStyle UI = UIStyle.Office2007Blue;
-                Config.UIStyle = UI;
+                Config.UIStyle = UIStyle.Office2007Blue;
             }
             catch (Exception e)
             {
@@ -188,7 +187,7 @@ namespace VelroBex
             // The file dialog can change the process current directory; it is saved here and
             // restored afterwards so later relative paths keep resolving against the original
             // directory.
-            string tempfilePath = Environment.CurrentDirectory.ToString();
+            string tempfilePath = Environment.CurrentDirectory;
             // Choosing to load a logo switches to the custom option even if the dialog is then
             // cancelled; in that case CustomLogoImage keeps its previous image, or none.
             CustomLogoRadioButton.Checked = true;
@@ -242,8 +241,8 @@ namespace VelroBex
             }
             catch (Exception error)
             {
-                MessageBox.Show("Error occur in Sending Report Email " + error.Message.ToString());
-                Utility.Log("Error occur in Sending Report Email " + error.Message.ToString());
+                MessageBox.Show("Error occur in Sending Report Email " + error.Message);
+                Utility.Log("Error occur in Sending Report Email " + error.Message);
             }
         }
 
